@@ -64,10 +64,10 @@ namespace TorveRex.ValueObject
 		public string Destaque { get {return(_destaque);} set {_destaque= value;} }
 		
 		/// <summary>
-		/// The length 2147483647 is int.MaxValue (2^31 - 1). It effectively leaves the article body
+		/// The length int.MaxValue (2^31 - 1) effectively leaves the article body
 		/// with no length limit.
 		/// </summary>
-		[Column("TEXTO", DbType.String, 2147483647, false)]
+		[Column("TEXTO", DbType.String, int.MaxValue, false)]
 		public string Texto { get {return(_texto);} set {_texto= value;} }
 		
 		[Column("ATIVADO", DbType.Boolean, 0, false)]

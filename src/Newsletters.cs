@@ -23,7 +23,7 @@ namespace TorveRex.ValueObject
         /// </summary>
         private DateTime? _data;
         /// <summary>
-        /// Texto is mapped with size 2147483647, which is Int32.MaxValue. In practice the mapping
+        /// Texto is mapped with size int.MaxValue (2147483647). In practice the mapping
         /// sets no length limit on the text.
         /// </summary>
         private string _texto;
@@ -52,7 +52,7 @@ namespace TorveRex.ValueObject
         /// <summary>
         /// campo TEXTO da tabela NEWSLETTERS, do tipo BLOB (size: 2147483647)
         /// </summary>
-        [Column("TEXTO", System.Data.DbType.String, 2147483647, false)]
+        [Column("TEXTO", System.Data.DbType.String, int.MaxValue, false)]
         public string Texto
         {
             get { return _texto; }
